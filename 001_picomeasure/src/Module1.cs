@@ -6,7 +6,7 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace pico_measure
 {
-    internal static class Module1
+    internal static partial class Module1
     {
         public static string WorkingDirectory = My.MySettingsProperty.Settings.WorkingDirectory;
         public static string PicoScopeDirectory = My.MySettingsProperty.Settings.PicoScopeDirectory;
@@ -18,6 +18,9 @@ namespace pico_measure
         public static StreamWriter @file;
         public static string TestDevice;
         public static string OutFile;
+        public static bool chkBoxCaptureRef;
+        public static int CaptureReference;
+        public static string captureRefFileVAL;
 
         public static void ShowAppCfg()
         {

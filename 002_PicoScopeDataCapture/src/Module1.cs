@@ -1,11 +1,8 @@
-namespace PicoScopeDataCapture
+namespace pico_measure
 {
-    static class Module1
+    static partial class Module1
     {
-        public static string ScaleFile;
-        public static string WorkingDirectory;
-        public static string OutFile;
-        public static string TestDevice;
+        public static string ScaleFile = "normal";
         public static string TestCommand;
         public static int NextTrack;
         public static string strDirName;

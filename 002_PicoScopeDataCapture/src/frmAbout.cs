@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace PicoScopeDataCapture
+namespace pico_measure
 {
     public class frmAbout : Form
     {
@@ -36,8 +36,8 @@ namespace PicoScopeDataCapture
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(284, 261);
-            this.DataBindings.Add(new Binding("Location", PicoScopeDataCapture.My.MySettings.Default, "frmAbout", true, DataSourceUpdateMode.OnPropertyChanged));
-            this.Location = PicoScopeDataCapture.My.MySettings.Default.frmAbout;
+            this.DataBindings.Add(new Binding("Location", My.MySettings.Default, "frmAbout", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.Location = My.MySettings.Default.frmAbout;
             this.Name = "frmAbout";
             this.Text = "About";
             this.ResumeLayout(false);

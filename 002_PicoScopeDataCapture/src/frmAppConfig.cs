@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace PicoScopeDataCapture
+namespace pico_measure
 {
     public class frmAppConfig : Form
     {
@@ -261,8 +261,8 @@ namespace PicoScopeDataCapture
             this.Controls.Add(this.TextBox1);
             this.Controls.Add(this.Label1);
             this.Controls.Add(this.MenuStrip1);
-            this.DataBindings.Add(new Binding("Location", PicoScopeDataCapture.My.MySettings.Default, "frmAppConfig", true, DataSourceUpdateMode.OnPropertyChanged));
-            this.Location = PicoScopeDataCapture.My.MySettings.Default.frmAppConfig;
+            this.DataBindings.Add(new Binding("Location", My.MySettings.Default, "frmAppConfig", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.Location = My.MySettings.Default.frmAppConfig;
             this.MainMenuStrip = this.MenuStrip1;
             this.Name = "frmAppConfig";
             this.Text = "Configuration";
@@ -303,15 +303,15 @@ namespace PicoScopeDataCapture
 
         private void frmAppConfig_Load(object sender, EventArgs e)
         {
-            TextBox1.Text = PicoScopeDataCapture.My.MySettings.Default.PicoScopeDirectory;
-            TextBox2.Text = PicoScopeDataCapture.My.MySettings.Default.WorkingDirectory;
+            TextBox1.Text = My.MySettings.Default.PicoScopeDirectory;
+            TextBox2.Text = My.MySettings.Default.WorkingDirectory;
             ListItems();
         }
 
         private void frmAppConfig_FormClosed(object sender, FormClosedEventArgs e)
         {
-            PicoScopeDataCapture.My.MySettings.Default.PicoScopeDirectory = TextBox1.Text;
-            PicoScopeDataCapture.My.MySettings.Default.WorkingDirectory = TextBox2.Text;
+            My.MySettings.Default.PicoScopeDirectory = TextBox1.Text;
+            My.MySettings.Default.WorkingDirectory = TextBox2.Text;
             Module1.x = Convert.ToInt32(this.NumericUpDown1.Value);
             Module1.y = Convert.ToInt32(this.NumericUpDown2.Value);
         }
