@@ -77,12 +77,12 @@ namespace pico_measure
             {
                 Module1.ScaleFile = "reference";
             }
-            // The parts are joined with no separator between WorkingDirectory and TestDevice, so
-            // WorkingDirectory must already end with one. For example, capture 3 with the normal
-            // suffix ends in "\3_normal.txt".
-            Module1.OutFile = Module1.WorkingDirectory + Module1.TestDevice + "\\" + Conversions.ToString(Module1.NextPoll) + "_" + Module1.ScaleFile + ".txt";
+            // Path.Combine joins WorkingDirectory and TestDevice whether or not WorkingDirectory
+            // ends with a separator. For example, capture 3 with the normal suffix ends in
+            // "\3_normal.txt".
+            Module1.OutFile = Path.Combine(Module1.WorkingDirectory, Module1.TestDevice) + "\\" + Conversions.ToString(Module1.NextPoll) + "_" + Module1.ScaleFile + ".txt";
             Process Proc = new Process();
-            ProcessStartInfo Info = new ProcessStartInfo("picoscope.com", "/a Measurements.CSV?");
+            ProcessStartInfo Info = new ProcessStartInfo(Path.Combine(Module1.PicoScopeDirectory, "picoscope.com"), "/a Measurements.CSV?");
             Info.UseShellExecute = false;
             Info.RedirectStandardOutput = true;
             Proc.StartInfo = Info;
@@ -151,7 +151,7 @@ namespace pico_measure
 
                 // Only top-level .txt files in the selected device's folder are removed. Other
                 // files and subfolders are kept.
-                var txtFiles = Directory.GetFiles(Module1.WorkingDirectory + Module1.TestDevice, "*.txt");
+                var txtFiles = Directory.GetFiles(Path.Combine(Module1.WorkingDirectory, Module1.TestDevice), "*.txt");
                 int fileIndex = 0;
                 while (fileIndex < txtFiles.Length)
                 {
