@@ -178,6 +178,7 @@ namespace pico_measure
             //
             //btnResetCounter
             //
+            this.btnResetCounter.Enabled = false;
             this.btnResetCounter.Location = new global::System.Drawing.Point(442, 286);
             this.btnResetCounter.Name = "btnResetCounter";
             this.btnResetCounter.Size = new global::System.Drawing.Size(108, 28);
@@ -332,6 +333,7 @@ namespace pico_measure
             //
             //captureTimeLength
             //
+            this.captureTimeLength.Maximum = new global::System.Decimal(1000);
             this.captureTimeLength.Location = new global::System.Drawing.Point(288, 334);
             this.captureTimeLength.Name = "captureTimeLength";
             this.captureTimeLength.Size = new global::System.Drawing.Size(59, 20);
@@ -339,6 +341,7 @@ namespace pico_measure
             //
             //captureTimeInterval
             //
+            this.captureTimeInterval.Maximum = new global::System.Decimal(1000);
             this.captureTimeInterval.Location = new global::System.Drawing.Point(136, 333);
             this.captureTimeInterval.Name = "captureTimeInterval";
             this.captureTimeInterval.Size = new global::System.Drawing.Size(57, 20);

@@ -184,11 +184,14 @@ namespace pico_measure
                 devSelection.Clear();
             else
                 devSelection.Text = lstItems.SelectedItem.ToString();
-            // Reset is enabled once a device name is shown, and this handler never disables it
-            // again.
+            // Reset is enabled while a device name is shown.
             if (Operators.CompareString(devSelection.Text, "", false) != 0)
             {
                 btnResetCounter.Enabled = true;
+            }
+            else
+            {
+                btnResetCounter.Enabled = false;
             }
             // TestDevice mirrors the shown text. An empty value means no device, which the capture
             // buttons check before running.
@@ -333,7 +336,7 @@ namespace pico_measure
 
         private void NumericUpDown1_ValueChanged(object sender, EventArgs e)
         {
-            // The range is set here on every value change, which gives both spinners 0 to 1000.
+            // The designer gives both spinners 0 to 1000, and each value change sets it again.
             captureTimeLength.Maximum = 1000;
             captureTimeLength.Minimum = 0;
         }

@@ -312,6 +312,10 @@ namespace pico_measure
         {
             My.MySettings.Default.PicoScopeDirectory = TextBox1.Text;
             My.MySettings.Default.WorkingDirectory = TextBox2.Text;
+            // Assigned again: Mono saves a device list changed in place only once it is assigned.
+            My.MySettings.Default.Items = My.MySettings.Default.Items;
+            Module1.PicoScopeDirectory = TextBox1.Text;
+            Module1.WorkingDirectory = TextBox2.Text;
             Module1.x = Convert.ToInt32(this.NumericUpDown1.Value);
             Module1.y = Convert.ToInt32(this.NumericUpDown2.Value);
         }
