@@ -36,16 +36,22 @@ namespace pico_measure.Tests
             Assert.Empty(CapturedFiles());
         }
 
-        [Fact]
-        public void TimedCapture_CapturesEachIntervalUntilTheDuration()
+        private static Form1 StartTimedCapture(int interval, int duration)
         {
             var main = OpenMainWithDevice();
             Ui.Run(() =>
             {
-                main.captureTimeInterval.Value = 1;
-                main.captureTimeLength.Value = 2;
+                main.captureTimeInterval.Value = interval;
+                main.captureTimeLength.Value = duration;
                 main.btnTimedCapture.PerformClick();
             });
+            return main;
+        }
+
+        [Fact]
+        public void TimedCapture_CapturesEachIntervalUntilTheDuration()
+        {
+            var main = StartTimedCapture(1, 2);
             Assert.True(Ui.WaitUntil(() => !main.Timer1.Enabled));
             Assert.Equal(new[] { "1_normal.txt", "2_normal.txt" }, CapturedFiles());
             Ui.Run(() => Assert.Equal("2", main.TextBox1.Text));
@@ -56,27 +62,15 @@ namespace pico_measure.Tests
         [InlineData(1, 0, "No capture duration set!")]
         public void TimedCapture_WithoutIntervalOrDuration_Refuses(int interval, int duration, string message)
         {
-            var main = OpenMainWithDevice();
-            Ui.Run(() =>
-            {
-                main.captureTimeInterval.Value = interval;
-                main.captureTimeLength.Value = duration;
-                main.btnTimedCapture.PerformClick();
-                Assert.False(main.Timer1.Enabled);
-            });
+            var main = StartTimedCapture(interval, duration);
+            Ui.Run(() => Assert.False(main.Timer1.Enabled));
             Assert.Equal(new[] { message }, Ui.Messages);
         }
 
         [Fact]
         public void StopTimer_EndsARunBeforeItsDuration()
         {
-            var main = OpenMainWithDevice();
-            Ui.Run(() =>
-            {
-                main.captureTimeInterval.Value = 1;
-                main.captureTimeLength.Value = 5;
-                main.btnTimedCapture.PerformClick();
-            });
+            var main = StartTimedCapture(1, 5);
             Assert.True(Ui.WaitUntil(() => CapturedFiles().Length == 1));
             Ui.Run(() => main.btnTimerStop.PerformClick());
             Thread.Sleep(1500);
