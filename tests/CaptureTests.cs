@@ -68,13 +68,22 @@ namespace pico_measure.Tests
         }
 
         [Fact]
-        public void StopTimer_EndsARunBeforeItsDuration()
+        public void StopTimer_EndsARunBeforeItsDuration_AndALowerDurationEndsTheNextRun()
         {
             var main = StartTimedCapture(1, 5);
             Assert.True(Ui.WaitUntil(() => CapturedFiles().Length == 1));
             Ui.Run(() => main.btnTimerStop.PerformClick());
             Thread.Sleep(1500);
             Assert.Equal(new[] { "1_normal.txt" }, CapturedFiles());
+
+            Ui.Run(() =>
+            {
+                main.captureTimeLength.Value = 1;
+                main.btnTimedCapture.PerformClick();
+            });
+            Assert.True(Ui.WaitUntil(() => !main.Timer1.Enabled));
+            Assert.Equal(new[] { "1_normal.txt", "2_normal.txt" }, CapturedFiles());
+            Assert.Empty(Ui.Messages);
         }
 
         [Fact]

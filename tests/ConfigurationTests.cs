@@ -23,6 +23,8 @@ namespace pico_measure.Tests
                 config.lstItems.SelectedItem = "dev3";
                 config.Button1.PerformClick();
                 config.TextBox2.Text = WorkDir + "/";
+                config.NumericUpDown1.Value = 3;
+                config.NumericUpDown2.Value = 4;
                 config.ExitToolStripMenuItem.PerformClick();
                 Assert.Equal(new[] { "dev1", "dev2" }, My.MySettings.Default.Items.Cast<string>());
 
@@ -35,6 +37,12 @@ namespace pico_measure.Tests
             });
             Assert.Equal(new[] { "Working directory not set" }, Ui.Messages);
             Assert.True(File.Exists(Path.Combine(WorkDir, "dev2", "1_normal.txt")));
+
+            Ui.Run(() => main.ConfigureStripMenuItem.PerformClick());
+            var reopened = Ui.OpenForms().OfType<frmAppConfig>().Single();
+            Ui.Run(() => reopened.ExitToolStripMenuItem.PerformClick());
+            Assert.Equal(3, Module1.x);
+            Assert.Equal(4, Module1.y);
         }
 
         [Fact]

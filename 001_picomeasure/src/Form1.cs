@@ -37,10 +37,11 @@ namespace pico_measure
             Module1.IntervalTimer = Module1.IntervalTimer + 1;
             TextBox1.Text = Module1.IntervalTimer.ToString();
 
-            // The run stops once the tick count equals the capture duration, but this tick still
+            // The run stops once the tick count reaches the capture duration, or has passed it
+            // after a stopped run is started again with a lower duration, but this tick still
             // falls through to ReadScope below, so the last tick also captures. For example, a
             // duration of 5 gives ticks 1 to 5 and five files.
-            if (captureTimeLength.Value >= 0 && Conversions.ToDouble(Module1.IntervalTimer.ToString()) == Convert.ToDouble(captureTimeLength.Value))
+            if (captureTimeLength.Value >= 0 && Conversions.ToDouble(Module1.IntervalTimer.ToString()) >= Convert.ToDouble(captureTimeLength.Value))
             {
                 {
                     var withBlock = Timer1;
@@ -93,6 +94,7 @@ namespace pico_measure
             {
                 Module1.sOutput = withBlock.ReadToEnd();
             }
+            Proc.Dispose();
             // Removes the echoed command text from the output, and the next line drops a leading
             // blank line.
             string Pattern = "0ms: Measurements.CSV\\?";

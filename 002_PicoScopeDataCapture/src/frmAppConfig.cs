@@ -305,6 +305,8 @@ namespace pico_measure
         {
             TextBox1.Text = My.MySettings.Default.PicoScopeDirectory;
             TextBox2.Text = My.MySettings.Default.WorkingDirectory;
+            NumericUpDown1.Value = Module1.x;
+            NumericUpDown2.Value = Module1.y;
             ListItems();
         }
 
