@@ -116,7 +116,7 @@ namespace pico_measure
             Module1.ScaleFile = "normal";
         }
 
-        private void Button1_Click(object sender, global::System.EventArgs e)
+        private void btnCapture_Click(object sender, global::System.EventArgs e)
         {
             ToolStripProgressBar1.Value = 0;
             if (string.IsNullOrEmpty(Module1.TestDevice))
@@ -131,7 +131,7 @@ namespace pico_measure
         {
         }
 
-        private void Button3_Click(object sender, global::System.EventArgs e)
+        private void btnResetCounter_Click(object sender, global::System.EventArgs e)
         {
             ToolStripProgressBar1.Value = 0;
             Module1.NextPoll = 0;
@@ -180,7 +180,7 @@ namespace pico_measure
             lstItems.SelectedIndex = -1;
         }
 
-        private void ListBox2_SelectedIndexChanged(object sender, global::System.EventArgs e)
+        private void lstItems_SelectedIndexChanged(object sender, global::System.EventArgs e)
         {
             if (lstItems.SelectedItem == null)
                 devSelection.Clear();
@@ -200,13 +200,13 @@ namespace pico_measure
             Module1.TestDevice = devSelection.Text;
         }
 
-        private void Button4_Click(object sender, global::System.EventArgs e)
+        private void btnRefreshDevices_Click(object sender, global::System.EventArgs e)
         {
             ListItems();
             devSelection.Focus();
         }
 
-        private void selDevice_TextChanged(object sender, global::System.EventArgs e)
+        private void devSelection_TextChanged(object sender, global::System.EventArgs e)
         {
         }
 
@@ -214,11 +214,11 @@ namespace pico_measure
         {
         }
 
-        private void TextBox1_TextChanged_1(object sender, global::System.EventArgs e)
+        private void TextBox1_TextChanged(object sender, global::System.EventArgs e)
         {
         }
 
-        private void Button8_Click(object sender, global::System.EventArgs e)
+        private void btnTimedCapture_Click(object sender, global::System.EventArgs e)
         {
             // This matches the check in the single-capture handler, so a timed run cannot start
             // without a device folder.
@@ -259,7 +259,7 @@ namespace pico_measure
             }
         }
 
-        private void Button9_Click(object sender, global::System.EventArgs e)
+        private void btnTimerStop_Click(object sender, global::System.EventArgs e)
         {
             Timer1.Stop();
         }
@@ -268,7 +268,7 @@ namespace pico_measure
         {
         }
 
-        private void Button1_Click_1(object sender, global::System.EventArgs e)
+        private void Button1_Click(object sender, global::System.EventArgs e)
         {
             InitForm();
         }
@@ -319,13 +319,13 @@ namespace pico_measure
         {
         }
 
-        private void AboutToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             pico_measure.frmAbout dlg = new pico_measure.frmAbout();
             dlg.Show();
         }
 
-        private void ConfigureStripMenuItem1_Click(object sender, EventArgs e)
+        private void ConfigureStripMenuItem_Click(object sender, EventArgs e)
         {
             Module1.UseAppConfig();
         }
@@ -336,14 +336,14 @@ namespace pico_measure
             pico_measure.My.MyProject.Forms.frmHelp.Show();
         }
 
-        private void NumericUpDown1_ValueChanged(object sender, EventArgs e)
+        private void captureTimeLength_ValueChanged(object sender, EventArgs e)
         {
             // The designer gives both spinners 0 to 1000, and each value change sets it again.
             captureTimeLength.Maximum = 1000;
             captureTimeLength.Minimum = 0;
         }
 
-        private void NumericUpDown2_ValueChanged(object sender, EventArgs e)
+        private void captureTimeInterval_ValueChanged(object sender, EventArgs e)
         {
             captureTimeInterval.Maximum = 1000;
             captureTimeInterval.Minimum = 0;
@@ -361,7 +361,7 @@ namespace pico_measure
         {
         }
 
-        private void Label5_Click_1(object sender, EventArgs e)
+        private void Label5_Click(object sender, EventArgs e)
         {
         }
 

@@ -185,7 +185,7 @@ namespace pico_measure
             this.lstItems.Name = "lstItems";
             this.lstItems.Size = new Size(218, 108);
             this.lstItems.TabIndex = 8;
-            this.lstItems.SelectedIndexChanged += new EventHandler(this.ListBox1_SelectedIndexChanged);
+            this.lstItems.SelectedIndexChanged += new EventHandler(this.lstItems_SelectedIndexChanged);
             //
             // Button1
             //
@@ -195,7 +195,7 @@ namespace pico_measure
             this.Button1.TabIndex = 9;
             this.Button1.Text = "Remove";
             this.Button1.UseVisualStyleBackColor = true;
-            this.Button1.Click += new EventHandler(this.Button1_Click_1);
+            this.Button1.Click += new EventHandler(this.Button1_Click);
             //
             // NumericUpDown1
             //
@@ -351,7 +351,7 @@ namespace pico_measure
         {
         }
 
-        private void ListBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void lstItems_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (lstItems.SelectedItem == null)
             {
@@ -377,7 +377,7 @@ namespace pico_measure
             lstItems.SelectedIndex = -1;
         }
 
-        private void Button1_Click_1(object sender, EventArgs e)
+        private void Button1_Click(object sender, EventArgs e)
         {
             My.MySettings.Default.Items.Remove(txtValue.Text);
             txtValue.Clear();
