@@ -41,13 +41,10 @@ namespace pico_measure
             // after a stopped run is started again with a lower duration, but this tick still
             // falls through to ReadScope below, so the last tick also captures. For example, a
             // duration of 5 gives ticks 1 to 5 and five files.
-            if (captureTimeLength.Value >= 0 && Conversions.ToDouble(Module1.IntervalTimer.ToString()) >= Convert.ToDouble(captureTimeLength.Value))
+            if (captureTimeLength.Value >= 0 && Module1.IntervalTimer >= captureTimeLength.Value)
             {
-                {
-                    var withBlock = Timer1;
-                    withBlock.Stop();
-                    withBlock.Enabled = false;
-                }
+                Timer1.Stop();
+                Timer1.Enabled = false;
                 // The tick count is zeroed here so the next timed run starts counting from 1
                 // again.
                 Module1.IntervalTimer = 0;
@@ -136,30 +133,23 @@ namespace pico_measure
             ToolStripProgressBar1.Value = 0;
             Module1.NextPoll = 0;
             TextBox1.Text = "Timer reset";
-            TextBox2.Text = Conversions.ToString(1);
+            TextBox2.Text = "1";
             TextBox3.Text = "";
             RichTextBox1.Text = "";
             // The timer and counters are reset before the prompt, so choosing No still leaves the
             // counter at zero. Only the deletion depends on the answer.
-            var withBlock = Timer1;
-            withBlock.Stop();
-            withBlock.Enabled = false;
+            Timer1.Stop();
+            Timer1.Enabled = false;
             Module1.IntervalTimer = 0;
             string warning = "Warning, clicking Yes will delete all files for this device." + Environment.NewLine + "Click no to retain the files and reset the counter.";
             DialogResult Result = MessageBox.Show(warning, "Reset Warning", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (Result == DialogResult.Yes)
             {
-                string File;
-
                 // Only top-level .txt files in the selected device's folder are removed. Other
                 // files and subfolders are kept.
-                var txtFiles = Directory.GetFiles(Path.Combine(Module1.WorkingDirectory, Module1.TestDevice), "*.txt");
-                int fileIndex = 0;
-                while (fileIndex < txtFiles.Length)
+                foreach (string File in Directory.GetFiles(Path.Combine(Module1.WorkingDirectory, Module1.TestDevice), "*.txt"))
                 {
-                    File = txtFiles[fileIndex];
                     System.IO.File.Delete(File);
-                    fileIndex = fileIndex + 1;
                 }
             }
             else if (Result == DialogResult.No)
@@ -281,7 +271,6 @@ namespace pico_measure
             if (string.IsNullOrEmpty(Module1.WorkingDirectory))
             {
                 Interaction.MsgBox("Working directory not set", MsgBoxStyle.OkOnly, null);
-                pico_measure.frmAppConfig dlg = new pico_measure.frmAppConfig();
                 Module1.UseAppConfig();
                 return;
             }
@@ -290,13 +279,12 @@ namespace pico_measure
                 if (string.IsNullOrEmpty(Module1.PicoScopeDirectory))
                 {
                     Interaction.MsgBox("Pico Scope Directory not set", MsgBoxStyle.OkOnly, null);
-                    pico_measure.frmAppConfig dlg = new pico_measure.frmAppConfig();
                     Module1.UseAppConfig();
                     return;
                 }
             }
             devSelection.Text = "No device selected";
-            TextBox2.Text = Conversions.ToString(1);
+            TextBox2.Text = "1";
             ListItems();
             if (Operators.CompareString(devSelection.Text, "", false) == 0)
             {
@@ -304,8 +292,8 @@ namespace pico_measure
                 devSelection.Text = "No device selected";
             }
             // Restores the interval and duration saved by Form1_FormClosed.
-            captureTimeInterval.Value = new decimal(pico_measure.My.MySettingsProperty.Settings.captureTimeInterval_Settings);
-            captureTimeLength.Value = new decimal(pico_measure.My.MySettingsProperty.Settings.captureTimeLength_Settings);
+            captureTimeInterval.Value = pico_measure.My.MySettingsProperty.Settings.captureTimeInterval_Settings;
+            captureTimeLength.Value = pico_measure.My.MySettingsProperty.Settings.captureTimeLength_Settings;
             ToolStripProgressBar1.Value = 0;
             Timer1.Enabled = false;
         }
@@ -332,7 +320,6 @@ namespace pico_measure
 
         private void ViewHelpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            pico_measure.frmHelp dlg = new pico_measure.frmHelp();
             pico_measure.My.MyProject.Forms.frmHelp.Show();
         }
 
